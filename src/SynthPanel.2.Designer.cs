@@ -602,6 +602,7 @@ namespace MiniakPanel
             this.env3FreeRunListBox.Name = "env3FreeRunListBox";
             this.env3FreeRunListBox.Size = new System.Drawing.Size(94, 17);
             this.env3FreeRunListBox.TabIndex = 86;
+            this.env3FreeRunListBox.Click += new System.EventHandler(this.env3FreeRunListBox_Click);
             this.Env3SusLevelVal.Location = new System.Drawing.Point(145, 73);
             this.Env3SusLevelVal.Name = "Env3SusLevelVal";
             this.Env3SusLevelVal.Size = new System.Drawing.Size(66, 20);

@@ -80,6 +80,7 @@ namespace MiniakPanel {
 			this.pitch1.Name = "pitch1";
 			this.pitch1.Size = new System.Drawing.Size(60, 42);
 			this.pitch1.TabIndex = 7;
+			this.pitch1.Scroll += new System.EventHandler(this.pitch1_Scroll);
 			// 
 			// transposeLabel1
 			// 
@@ -815,6 +816,7 @@ namespace MiniakPanel {
 			this.numericUpDown1.Name = "numericUpDown1";
 			this.numericUpDown1.Size = new System.Drawing.Size(57, 20);
 			this.numericUpDown1.TabIndex = 58;
+			this.numericUpDown1.Click += new System.EventHandler(this.numericUpDown1_Click);
 			// 
 			// F2OffsetLabel
 			// 

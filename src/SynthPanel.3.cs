@@ -167,6 +167,572 @@ namespace MiniakPanel
             byte[] msgControlValuePgm = { 0x80, 50, 21 }; 
             QuickPatch.sendShortMsg(theMidiChannel, theMidiOutDevice, msgControlValuePgm);
         }
+        private void mono_Click(object sender, EventArgs e)
+        {
+            if (sender is RadioButton)
+            {
+                polyphony.setValue(0);
+                polyphony.sendNRPN(theMidiChannel, theMidiOutDevice);
+            }
+        }
+        private void poly_Click(object sender, EventArgs e)
+        {
+            if (sender is RadioButton)
+            {
+                polyphony.setValue(1);
+                polyphony.sendNRPN(theMidiChannel, theMidiOutDevice);
+            }
+        }
+        private void bankRequestButton_Click(object sender, EventArgs e)
+        {
+            bankNumericUpDown_Click(bankNumericUpDown, e);
+        }
+        private void patchRequestButton_Click(object sender, EventArgs e)
+        {
+            PatchnumericUpDown_Click(PatchnumericUpDown, e);
+        }
+        private void RecentRadioButton_Click(object sender, EventArgs e)
+        {
+            // 255 is the starting value, so a request that was never made is not repeated.
+            if (theLastBankLSB != 255)
+            {
+                byte[] msgBankSelectMSB = { 0xB0, 0, 0 };
+                QuickPatch.sendShortMsg(theMidiChannel, theMidiOutDevice, msgBankSelectMSB);
+                byte[] msgBankSelectLSB = { 0xB0, 32, theLastBankLSB };
+                QuickPatch.sendShortMsg(theMidiChannel, theMidiOutDevice, msgBankSelectLSB);
+            }
+            if (theLastPatchRequest != 255)
+            {
+                byte[] msgProgramSelect = { 0xC0, theLastPatchRequest };
+                QuickPatch.sendShortMsg(theMidiChannel, theMidiOutDevice, msgProgramSelect);
+            }
+        }
+        private void AllRadioButton_Click(object sender, EventArgs e)
+        {
+            bankNumericUpDown_Click(bankNumericUpDown, e);
+            PatchnumericUpDown_Click(PatchnumericUpDown, e);
+        }
+        private void BassRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(0);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void DrumRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(1);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void CompRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(2);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void LeadRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(3);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void KeysRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(4);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void PadRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(5);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void BrassRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(6);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void VocoderRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(7);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void StringRadioButton_Click(object sender, EventArgs e)
+        {
+            ProgramCategory.setValue(8);
+            ProgramCategory.sendNRPN(theMidiChannel, theMidiOutDevice);
+        }
+        private void DriveLevelVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref DriveLevel);
+        }
+        private void DriveTypeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref DriveType);
+        }
+        private void Env1AtkTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env1AtkTime);
+        }
+        private void Env1AttackListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env1AtkSlope);
+        }
+        private void Env1DcyTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env1DcyTime);
+        }
+        private void Env1DecaySlopeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env1DcySlope);
+        }
+        private void Env1RelSlopeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env1RelSlope);
+        }
+        private void Env1RelTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env1RelTime);
+        }
+        private void Env1SusLevelVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env1SusLevel);
+        }
+        private void Env1SusTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env1SusTime);
+        }
+        private void Env1VelVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env1Velocity);
+        }
+        private void Env2AtkTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env2AtkTime);
+        }
+        private void Env2AttackListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env2AtkSlope);
+        }
+        private void Env2DcyTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env2DcyTime);
+        }
+        private void Env2DecaySlopeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env2DcySlope);
+        }
+        private void Env2RelSlopeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env2RelSlope);
+        }
+        private void Env2RelTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env2RelTime);
+        }
+        private void Env2SusLevelVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env2SusLevel);
+        }
+        private void Env2SusTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env2SusTime);
+        }
+        private void Env2VelVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env2Velocity);
+        }
+        private void Env3AtkTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env3AtkTime);
+        }
+        private void Env3AttackListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env3AtkSlope);
+        }
+        private void Env3DcyTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env3DcyTime);
+        }
+        private void Env3DecaySlopeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env3DcySlope);
+        }
+        private void Env3RelSlopeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env3RelSlope);
+        }
+        private void Env3RelTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env3RelTime);
+        }
+        private void Env3SusLevelVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env3SusLevel);
+        }
+        private void Env3SusTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env3SusTime);
+        }
+        private void Env3VelVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Env3Velocity);
+        }
+        private void ExtInBalance_Level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Ext_In_Balance);
+        }
+        private void F1KeyTrkVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F1Keytrk);
+        }
+        private void F1PanPostLevel_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F1Pan);
+        }
+        private void F1PolListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref F1Polarity);
+        }
+        private void F1PostLevel_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F1Level);
+        }
+        private void F1TypeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref F1Type);
+        }
+        private void F1resVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F1Res);
+        }
+        private void F2KeyTrkVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F2Keytrk);
+        }
+        private void F2OffsetListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref F2Offset);
+        }
+        private void F2PanPostLevel_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F2Pan);
+        }
+        private void F2PostLevel_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F2Level);
+        }
+        private void F2TypeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref F2Type);
+        }
+        private void F2resVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F2Res);
+        }
+        private void FM1Type_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref FM_Type);
+        }
+        private void FMDial_Level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref FMDial);
+        }
+        private void FxMixVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref FxMix);
+        }
+        private void LFO1M1Val_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref LFO1M1Wheel);
+        }
+        private void LFO1RateListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref LFO1Rate);
+        }
+        private void LFO1ResetListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref LFO1Reset);
+        }
+        private void LFO1TempSyncListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref LFO1TempoSync);
+        }
+        private void LFO2M1Val_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref LFO2M1Wheel);
+        }
+        private void LFO2RateListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref LFO2Rate);
+        }
+        private void LFO2ResetListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref LFO2Reset);
+        }
+        private void LFO2TempSyncListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref LFO2TempoSync);
+        }
+        private void NoiseTypeListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref NoiseType);
+        }
+        private void Osc1_shape_val_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc1_Shape);
+        }
+        private void PgmLevelVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref PgmLevel);
+        }
+        private void PortaWheelListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref portaWheel);
+        }
+        private void PreFltPanPostLevel_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref PreFltPan);
+        }
+        private void PreFltPostLevel_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref PreFltLevel);
+        }
+        private void PreFltSrcListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref PreFltSrc);
+        }
+        private void SHInputListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref SHInput);
+        }
+        private void SHRateListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref SHRateSync);
+        }
+        private void SHResetListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref SHReset);
+        }
+        private void SHSmoothingVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref SHSmoothing);
+        }
+        private void SHSyncRateListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref SHTempoSync);
+        }
+        private void SHSyncRateVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref SHRate);
+        }
+        private void SeriesLevel_val_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref SeriesLvl);
+        }
+        private void VoiceOscSync_ListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref VoiceOscSync);
+        }
+        private void analogDriftAmount_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref analogDrift);
+        }
+        private void env1AmtVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F1EnvAmt);
+        }
+        private void env1FreeRunListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env1Freerun);
+        }
+        private void env1LoopListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env1Loop);
+        }
+        private void env1ResetListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env1Reset);
+        }
+        private void env1SusListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env1SusPedal);
+        }
+        private void env2AmtVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F2EnvAmt);
+        }
+        private void env2FreeRunListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env2Freerun);
+        }
+        private void env2LoopListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env2Loop);
+        }
+        private void env2ResetListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env2Reset);
+        }
+        private void env2SusListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env2SusPedal);
+        }
+        private void env3LoopListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env3Loop);
+        }
+        private void env3ResetListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env3Reset);
+        }
+        private void env3SusListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env3SusPedal);
+        }
+        private void extin_level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Ext_In_Level);
+        }
+        private void f1FreqVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Filter1Freq);
+        }
+        private void f2FreqVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Filter2Freq);
+        }
+        private void noise_balance_level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref PreNoise_Balance);
+        }
+        private void octave1_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc1_Octave);
+        }
+        private void octave2_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc2_Octave);
+        }
+        private void octave3_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc3_Octave);
+        }
+        private void osc_1_bal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc1_Balance);
+        }
+        private void osc_1_level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc1_Level);
+        }
+        private void osc_1_waveform_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Osc1_Waveform);
+        }
+        private void osc_2_bal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc2_Balance);
+        }
+        private void osc_2_level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc2_Level);
+        }
+        private void osc_2_waveform_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Osc2_Waveform);
+        }
+        private void osc_3_bal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc3_Balance);
+        }
+        private void osc_3_level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc3_Level);
+        }
+        private void osc_3_waveform_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Osc3_Waveform);
+        }
+        private void pitch2_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc2_Pitch);
+        }
+        private void pitch3_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc3_Pitch);
+        }
+        private void portaTimeVal_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref portamentoTime);
+        }
+        private void portaType_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref portamentoType);
+        }
+        private void portamento_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref portamento);
+        }
+        private void pre_noise_level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref PreNoise_Level);
+        }
+        private void ring_mod_balance_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref RingMod_Balance);
+        }
+        private void ring_mod_level_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref RingMod_Level);
+        }
+        private void shape2_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc2_Shape);
+        }
+        private void shape3_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc3_Shape);
+        }
+        private void transpose1_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc1_Transpose);
+        }
+        private void transpose2_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc2_Transpose);
+        }
+        private void transpose3_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc3_Transpose);
+        }
+        private void unisonDetuneAmount_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref unisonDetune);
+        }
+        private void unisonType_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref unison);
+        }
+        private void wheel1_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc1_Wheel);
+        }
+        private void wheel2_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc2_Wheel);
+        }
+        private void wheel3_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref Osc3_Wheel);
+        }
+        private void pitch1_Scroll(object sender, EventArgs e)
+        {
+            FormHelper.handleScroll(sender, e, ref Osc1_Pitch);
+        }
+        private void env3FreeRunListBox_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref Env3Freerun);
+        }
+        private void numericUpDown1_Click(object sender, EventArgs e)
+        {
+            FormHelper.handleNumericUpDown(sender, e, ref F2FreqRel);
+        }
 
         /// <summary>
         /// This entry holds number -1 and exists only to reach sendShortMsg for raw bank and

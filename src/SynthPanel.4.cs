@@ -41,6 +41,26 @@ namespace MiniakPanel
         /// Every handler passes its own field by ref, so that FormHelper updates the field for that
         /// slot only.
         /// </summary>
+        private void ModSource01ListBox_Click(object sender, System.EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref MODSource01);
+        }
+        private void ModDestListBox01_Click(object sender, System.EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref MODDest01);
+        }
+        private void ModLevel01HScroll_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
+        {
+            FormHelper.handleHScroll(sender, e, ref MODLevel01);
+        }
+        private void ModOffsetHScroll01_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
+        {
+            FormHelper.handleHScroll(sender, e, ref MODOffset01);
+        }
+        private void ModSource02ListBox_Click(object sender, System.EventArgs e)
+        {
+            FormHelper.handleListBox(sender, e, ref MODSource02);
+        }
         private void ModDestListBox02_Click(object sender, System.EventArgs e)
         {
             FormHelper.handleListBox(sender, e, ref MODDest02);
