@@ -15,6 +15,7 @@ namespace MiniakPanel
 			MMSYSERR_BADDEVICEID = 2,
 			MMSYSERR_INVALHANDLE = 5,
 			MIDIERR_UNPREPARED = 64,
+			MIDIERR_STILLPLAYING = 65,
 		}
 
 		#region MIDIHDR structure

@@ -212,7 +212,7 @@ namespace MiniakPanel
 			    result = MidiInterop.midiOutLongMsg(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr));
 
 				// Unprepare the buffer and MIDIHDR
-				while (MidiInterop.midiOutUnprepareHeader(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr)) == MidiInterop.MmResult.MMSYSERR_ERROR) {
+				while (MidiInterop.midiOutUnprepareHeader(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr)) == MidiInterop.MmResult.MIDIERR_STILLPLAYING) {
 				}
 
 			} else {
@@ -280,7 +280,7 @@ namespace MiniakPanel
 			    result = MidiInterop.midiOutLongMsg(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr));
 
 				// Unprepare the buffer and MIDIHDR
-				while (MidiInterop.midiOutUnprepareHeader(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr)) == MidiInterop.MmResult.MMSYSERR_ERROR) {
+				while (MidiInterop.midiOutUnprepareHeader(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr)) == MidiInterop.MmResult.MIDIERR_STILLPLAYING) {
 				}
 
 			} else {
@@ -340,7 +340,7 @@ namespace MiniakPanel
 			    result = MidiInterop.midiOutLongMsg(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr));
 
 				// Unprepare the buffer and MIDIHDR
-				while (MidiInterop.midiOutUnprepareHeader(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr)) == MidiInterop.MmResult.MMSYSERR_ERROR) {
+				while (MidiInterop.midiOutUnprepareHeader(device, ref lpMidiHdr, Marshal.SizeOf(lpMidiHdr)) == MidiInterop.MmResult.MIDIERR_STILLPLAYING) {
 				}
 
 			} else {

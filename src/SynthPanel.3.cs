@@ -164,7 +164,7 @@ namespace MiniakPanel
             // select program
             byte[] msgProgramSelect = { 0xC0, 90 }; // Program change == 90
             QuickPatch.sendShortMsg(theMidiChannel, theMidiOutDevice, msgProgramSelect);
-            byte[] msgControlValuePgm = { 0x80, 50, 21 }; 
+            byte[] msgControlValuePgm = { 0xB0, 50, 21 }; 
             QuickPatch.sendShortMsg(theMidiChannel, theMidiOutDevice, msgControlValuePgm);
         }
         private void mono_Click(object sender, EventArgs e)
@@ -801,7 +801,7 @@ namespace MiniakPanel
         NRPNControllerId Osc1_Balance = new NRPNControllerId(547, "Osc 1 Balance", -50, 50);
         NRPNControllerId Osc2_Balance = new NRPNControllerId(548, "Osc 2 Balance", -50, 50);
         NRPNControllerId Osc3_Balance = new NRPNControllerId(549, "Osc 3 Balance", -50, 50);
-        NRPNControllerId RingMod_Balance = new NRPNControllerId(550, "RingMod Balance", 50, 50);
+        NRPNControllerId RingMod_Balance = new NRPNControllerId(550, "RingMod Balance", -50, 50);
         NRPNControllerId PreNoise_Balance = new NRPNControllerId(551, "PreNoise Balance", 0, 100);
         NRPNControllerId Ext_In_Balance = new NRPNControllerId(552, "Ext In Balance", -100, 100);
 

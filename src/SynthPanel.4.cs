@@ -474,12 +474,13 @@ namespace MiniakPanel
                     // SelectedIndex is used as the device ID, which relies on the list being
                     // filled in device order. The three zero arguments give no callback, so no
                     // input messages reach this code through this call. When the open fails, the
-                    // error is only written to the console.
+                    // error is written to the console and no port is left open (-1).
                     result = MidiInterop.midiInOpen(out theMidiInDevice, lb.SelectedIndex, 0, 0, 0);
                     
                     if (result != MidiInterop.MmResult.MMSYSERR_NOERROR)
                     {
                         Console.WriteLine("Error opening MIDI Input.");
+                        theMidiInDevice = new IntPtr(-1);
                     }
                 }
                 else
@@ -525,13 +526,14 @@ namespace MiniakPanel
                     }
 
                     // SelectedIndex is passed as the device ID, so this depends on MidiOuts_Load
-                    // keeping one list entry per device, in order. A failed open is only logged to
-                    // the console.
+                    // keeping one list entry per device, in order. A failed open is logged to the
+                    // console and leaves no port open (-1).
                     result = MidiInterop.midiOutOpen(out theMidiOutDevice, lb.SelectedIndex, 0, 0, 0);
 
                     if (result != MidiInterop.MmResult.MMSYSERR_NOERROR)
                     {
                         Console.WriteLine("Error opening MIDI Output.");
+                        theMidiOutDevice = new IntPtr(-1);
                     }
                 }
                 else
