@@ -11,10 +11,7 @@ namespace MiniakPanel
 
 		public enum MmResult {
 			MMSYSERR_NOERROR = 0,
-			MMSYSERR_ERROR = 1,
-			MMSYSERR_BADDEVICEID = 2,
 			MMSYSERR_INVALHANDLE = 5,
-			MIDIERR_UNPREPARED = 64,
 			MIDIERR_STILLPLAYING = 65,
 		}
 
