@@ -1215,11 +1215,11 @@ namespace MiniakPanel
 			// LFO2TempSyncListBox
 			// 
 			this.LFO2TempSyncListBox.FormattingEnabled = true;
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
-			this.InitializeComponentPart6();
+			this.InitializeEnvelopesAndOscillators();
+			this.InitializeVoiceFiltersAndLevels();
+			this.InitializeTrackingAndModLevels();
+			this.InitializeModDestinationsAndSources();
+			this.InitializeModSourcesAndResumeLayout();
 		}
 	}
 }

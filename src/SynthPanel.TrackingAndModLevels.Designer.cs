@@ -6,7 +6,7 @@ namespace MiniakPanel
     using System.Windows.Forms;
 
     public partial class SynthPanel : Form {
-        private void InitializeComponentPart4()
+        private void InitializeTrackingAndModLevels()
         {
 			// 
 			// TPvScrollBarp09

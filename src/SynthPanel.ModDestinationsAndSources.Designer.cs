@@ -3,7 +3,7 @@ namespace MiniakPanel
 
     partial class SynthPanel
     {
-        private void InitializeComponentPart5()
+        private void InitializeModDestinationsAndSources()
         {
             this.ModDestListBox07.Items.AddRange(new object[] {
             "none",

@@ -9,7 +9,7 @@ namespace MiniakPanel {
 	/// In decimal arrays, a last element of -2147483648 makes the value negative:
 	/// {50,0,0,-2147483648} is -50.
 	/// </summary>
-	private void InitializeComponentPart3()
+	private void InitializeVoiceFiltersAndLevels()
 		{
 			this.VoiceOscSync_ListBox.Location = new System.Drawing.Point(69, 21);
 			this.VoiceOscSync_ListBox.Name = "VoiceOscSync_ListBox";

@@ -2,7 +2,7 @@ namespace MiniakPanel
 {
     partial class SynthPanel
     {
-        private void InitializeComponentPart2()
+        private void InitializeEnvelopesAndOscillators()
         {
             this.LFO2TempSyncListBox.Items.AddRange(new object[] {
             "fixed rate",

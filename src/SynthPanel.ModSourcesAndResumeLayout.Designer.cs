@@ -2,7 +2,7 @@ namespace MiniakPanel
 {
     partial class SynthPanel
     {
-		private void InitializeComponentPart6()
+		private void InitializeModSourcesAndResumeLayout()
 		{
         this.ModSource10ListBox.Items.AddRange(new object[] {
             "none",
