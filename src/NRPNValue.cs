@@ -52,14 +52,14 @@ namespace MiniakPanel
 
 		private string name;
 		private NRPNValue Id;
-		private int IdMin;
-		private int IdMax;
+		private int min;
+		private int max;
 
 		public NRPNControllerId(NRPNValue id, string theName, int theMin, int theMax, int v) {
 			Id = id;
 			name = theName;
-			IdMin = theMin;
-			IdMax = theMax;
+			min = theMin;
+			max = theMax;
 
 			setValue(v);
 		}
@@ -67,8 +67,8 @@ namespace MiniakPanel
 		public NRPNControllerId(NRPNValue id, string theName, int theMin, int theMax) {
 			Id = id;
 			name = theName;
-			IdMin = theMin;
-			IdMax = theMax;
+			min = theMin;
+			max = theMax;
 
 			setValue(0);
 		}
@@ -80,8 +80,8 @@ namespace MiniakPanel
 		public NRPNControllerId(int id, string theName, int theMin, int theMax) {
 			name = theName;
 			Id = new NRPNValue(id);
-			setIdMin(theMin);
-			setIdMax(theMax);
+			setMin(theMin);
+			setMax(theMax);
 
 			setValue(0);
 		}
@@ -94,20 +94,20 @@ namespace MiniakPanel
 			return Id.dataHighByte();
 		}
 
-		public int getIdMax() {
-			return IdMax;
+		public int getMax() {
+			return max;
 		}
 
-		public int getIdMin() {
-			return IdMin;
+		public int getMin() {
+			return min;
 		}
 
-		private void setIdMax(int a) {
-			IdMax = a;
+		private void setMax(int a) {
+			max = a;
 		}
 
-		private void setIdMin(int a) {
-			IdMin = a;
+		private void setMin(int a) {
+			min = a;
 		}
 
 		public string getName() {
@@ -120,8 +120,8 @@ namespace MiniakPanel
 		private void incr() {
 			int a = getValue();
 			++a;
-			if (a > getIdMax()) {
-				a = getIdMin();
+			if (a > getMax()) {
+				a = getMin();
 			}
 			setValue(a);
 		}
@@ -132,8 +132,8 @@ namespace MiniakPanel
 		private void decr() {
 			int a = getValue();
 			--a;
-			if (a < getIdMin()) {
-				a = getIdMax();
+			if (a < getMin()) {
+				a = getMax();
 			}
 			setValue(a);
 		}
@@ -187,15 +187,15 @@ namespace MiniakPanel
 			}
 			System.Console.Write("\n");
 			// Convert to byte array.
-			byte[] sysexBytes = new byte[message.Count];
-			message.CopyTo(sysexBytes, 0);
+			byte[] messageBytes = new byte[message.Count];
+			message.CopyTo(messageBytes, 0);
 
 			// Alloc global memory for the message.
-			IntPtr ptrSysEx = Marshal.AllocHGlobal(message.Count);
+			IntPtr ptrMessage = Marshal.AllocHGlobal(message.Count);
 			// Copy the message into that memory.
-			Marshal.Copy(sysexBytes, 0, ptrSysEx, message.Count);
+			Marshal.Copy(messageBytes, 0, ptrMessage, message.Count);
 			// Setup the MIDIHDR.
-			lpMidiHdr.lpData = ptrSysEx;
+			lpMidiHdr.lpData = ptrMessage;
 			// The whole run of bytes goes out as one long message through a header buffer rather
 			// than as separate short messages.
 			lpMidiHdr.dwBufferLength = message.Count;
@@ -217,12 +217,12 @@ namespace MiniakPanel
 
 			} else {
 				// Free allocated global memory.
-				Marshal.FreeHGlobal(ptrSysEx);
+				Marshal.FreeHGlobal(ptrMessage);
 				return 1;
 			}
 
 			// Free allocated global memory.
-			Marshal.FreeHGlobal(ptrSysEx);
+			Marshal.FreeHGlobal(ptrMessage);
 			return 0;
 		}
 
@@ -259,15 +259,15 @@ namespace MiniakPanel
 			}
 			System.Console.Write("\n");
 			// Convert to byte array.
-			byte[] sysexBytes = new byte[message.Count];
-			message.CopyTo(sysexBytes, 0);
+			byte[] messageBytes = new byte[message.Count];
+			message.CopyTo(messageBytes, 0);
 
 			// Alloc global memory for the message.
-			IntPtr ptrSysEx = Marshal.AllocHGlobal(message.Count);
+			IntPtr ptrMessage = Marshal.AllocHGlobal(message.Count);
 			// Copy the message into that memory.
-			Marshal.Copy(sysexBytes, 0, ptrSysEx, message.Count);
+			Marshal.Copy(messageBytes, 0, ptrMessage, message.Count);
 			// Setup the MIDIHDR.
-			lpMidiHdr.lpData = ptrSysEx;
+			lpMidiHdr.lpData = ptrMessage;
 			lpMidiHdr.dwBufferLength = message.Count;
 			lpMidiHdr.dwFlags = 0;
 
@@ -285,12 +285,12 @@ namespace MiniakPanel
 
 			} else {
 				// Free allocated global memory.
-				Marshal.FreeHGlobal(ptrSysEx);
+				Marshal.FreeHGlobal(ptrMessage);
 				return 1;
 			}
 
 			// Free allocated global memory.
-			Marshal.FreeHGlobal(ptrSysEx);
+			Marshal.FreeHGlobal(ptrMessage);
 			return 0;
 		}
 
@@ -298,7 +298,7 @@ namespace MiniakPanel
 		/// The bytes are sent unchanged, with no channel added, so the caller must supply the full
 		/// framed message.
 		/// </summary>
-		public int sendSyxEx(IntPtr device, byte[] sm) {
+		public int sendSysEx(IntPtr device, byte[] sm) {
 
 			MidiInterop.MmResult result;
 			MidiInterop.MIDIHDR lpMidiHdr = new MidiInterop.MIDIHDR();
