@@ -10,14 +10,14 @@ namespace MiniakPanel
 		/// A cleared selection (index -1) sends nothing, and the index itself becomes the parameter
 		/// value.
 		/// </summary>
-		public static void handleListBox(Object sender, EventArgs e, ref NRPNControllerId that) {
+		public static void handleListBox(Object sender, EventArgs e, ref NRPNControllerId parameter) {
 			if (sender is ListBox) {
 				// 'convert' an Object to a ListBox instance
 				var o = sender as ListBox;
 
 				if (o.SelectedIndex != -1) {
-					that.setValue(o.SelectedIndex);
-					if (that.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
+					parameter.setValue(o.SelectedIndex);
+					if (parameter.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
 						System.Console.WriteLine("ERROR");									
 					}
 				}
@@ -25,14 +25,14 @@ namespace MiniakPanel
 			}
 		}
 
-		public static void handleNumericUpDown(Object sender, EventArgs e, ref NRPNControllerId that) {
+		public static void handleNumericUpDown(Object sender, EventArgs e, ref NRPNControllerId parameter) {
 			if (sender is NumericUpDown) {
 				// 'convert' an Object to a NumericUpDown instance
 				var o = sender as NumericUpDown;
 
-				that.setValue((int)o.Value);
-				if (that.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
-					System.Console.WriteLine("ERROR: sending " + that.getName());									
+				parameter.setValue((int)o.Value);
+				if (parameter.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
+					System.Console.WriteLine("ERROR: sending " + parameter.getName());									
 				}
 			}
 		}
@@ -41,38 +41,38 @@ namespace MiniakPanel
 		/// The track bar, scroll bar and number box handlers all copy the control's value straight
 		/// into the parameter and send it on the panel's current channel and output device.
 		/// </summary>
-		public static void handleScroll(Object sender, EventArgs e, ref NRPNControllerId that) {
+		public static void handleScroll(Object sender, EventArgs e, ref NRPNControllerId parameter) {
 			if (sender is TrackBar) {
 				// 'convert' an Object to a TrackBar instance
 				var o = sender as TrackBar;
 
-				that.setValue(o.Value);
-				if (that.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
-					System.Console.WriteLine("ERROR: sending " + that.getName());									
+				parameter.setValue(o.Value);
+				if (parameter.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
+					System.Console.WriteLine("ERROR: sending " + parameter.getName());									
 				}
 			}
 		}
 
-		public static void handleHScroll(Object sender, EventArgs e, ref NRPNControllerId that) {
+		public static void handleHScroll(Object sender, EventArgs e, ref NRPNControllerId parameter) {
 			if (sender is HScrollBar) {
 				// 'convert' an Object to a HScrollBar instance
 				var o = sender as HScrollBar;
 
-				that.setValue(o.Value);
-				if (that.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
-					System.Console.WriteLine("ERROR: sending " + that.getName());									
+				parameter.setValue(o.Value);
+				if (parameter.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
+					System.Console.WriteLine("ERROR: sending " + parameter.getName());									
 				}
 			}
 		}
 
-		public static void handleVScroll(Object sender, EventArgs e, ref NRPNControllerId that) {
+		public static void handleVScroll(Object sender, EventArgs e, ref NRPNControllerId parameter) {
 			if (sender is VScrollBar) {
 				// 'convert' an Object to a VScrollBar instance
 				var o = sender as VScrollBar;
 
-				that.setValue(o.Value);
-				if (that.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
-					System.Console.WriteLine("ERROR: sending " + that.getName());									
+				parameter.setValue(o.Value);
+				if (parameter.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
+					System.Console.WriteLine("ERROR: sending " + parameter.getName());									
 				}
 			}
 		}
@@ -81,14 +81,14 @@ namespace MiniakPanel
 		/// The value is negated, so the bar's top position sends the highest number when the scroll
 		/// range is set negative.
 		/// </summary>
-		public static void handleVScroll_Invert(Object sender, EventArgs e, ref NRPNControllerId that) {
+		public static void handleVScroll_Invert(Object sender, EventArgs e, ref NRPNControllerId parameter) {
 			if (sender is VScrollBar) {
 				// 'convert' an Object to a VScrollBar instance
 				var o = sender as VScrollBar;
 
-				that.setValue(0-o.Value);
-				if (that.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
-					System.Console.WriteLine("ERROR: sending " + that.getName());									
+				parameter.setValue(0-o.Value);
+				if (parameter.sendNRPN(SynthPanel.theMidiChannel, SynthPanel.theMidiOutDevice) == 1) {
+					System.Console.WriteLine("ERROR: sending " + parameter.getName());									
 				}
 			}
 		}
