@@ -29,7 +29,7 @@ namespace MiniakPanel
             // This runs once when the form loads, before the user can click any control that sends
             // MIDI.
             MidiIns_Load(midiIns, e);
-            MidiOuts_Load(midiIns, e);
+            MidiOuts_Load(midiOuts, e);
         }
 
         // The Quick Patch panel

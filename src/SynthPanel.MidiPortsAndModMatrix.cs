@@ -461,7 +461,7 @@ namespace MiniakPanel
                 {
                     MidiInterop.MmResult result = MidiInterop.MmResult.MMSYSERR_NOERROR;
 
-                    Console.WriteLine((String)lb.SelectedItem);
+                    Console.WriteLine(lb.SelectedItem);
 
                     // The port currently open is closed before another is opened, so the handle it
                     // held is not lost when it is overwritten. The handle is not set back to -1
@@ -515,7 +515,7 @@ namespace MiniakPanel
                 {
                     MidiInterop.MmResult result = MidiInterop.MmResult.MMSYSERR_NOERROR;
 
-                    Console.WriteLine((String)lb.SelectedItem);
+                    Console.WriteLine(lb.SelectedItem);
 
                     // The open output port is closed first, so that its handle is not lost when
                     // the new one replaces it. Once closed, it is not reset to -1, because
