@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 
 namespace MiniakPanel

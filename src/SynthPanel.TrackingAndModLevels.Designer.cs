@@ -2,7 +2,6 @@ namespace MiniakPanel
 {
     using System;
     using System.Drawing;
-    using System.IO.Ports;
     using System.Windows.Forms;
 
     public partial class SynthPanel : Form {
